@@ -1,0 +1,24 @@
+namespace Quanerel {
+/// <summary>
+/// Slots are numbered 0 to 15; ATTR_POSITION is 0 and ATTR_RESERVED4 is 15.
+/// </summary>
+public enum DefaultShaderAttributes {
+  ATTR_POSITION,
+  ATTR_COLOR0,
+  ATTR_NORMAL,
+  ATTR_TEXCOORD0,
+  ATTR_TEXCOORD1,
+  ATTR_TEXCOORD2,
+  ATTR_TEXCOORD3,
+  ATTR_TANGENT,
+  ATTR_BITANGENT,
+  ATTR_BLENDINDICES,
+  ATTR_BLENDWEIGHT,
+  ATTR_RESERVED0,
+  ATTR_RESERVED1,
+  ATTR_RESERVED2,
+  ATTR_RESERVED3,
+  ATTR_RESERVED4
+}
+
+}

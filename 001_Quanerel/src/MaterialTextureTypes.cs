@@ -1,0 +1,18 @@
+namespace Quanerel {
+/// <summary>
+/// MAT_TEXTURE_COUNT is 9, the number of entries before it.
+/// </summary>
+public enum MaterialTextureTypes {
+  MAT_TEXTURE_DIFFUSE,
+  MAT_TEXTURE_NORMAL,
+  MAT_TEXTURE_SPECULAR,
+  MAT_TEXTURE_LIGHTMAP,
+  MAT_TEXTURE_EMISSIVE,
+  MAT_TEXTURE_DISPLACEMENT,
+  MAT_TEXTURE_EXTRA1,
+  MAT_TEXTURE_EXTRA2,
+  MAT_TEXTURE_ENVIRONMENTMAP,
+  MAT_TEXTURE_COUNT
+}
+
+}

@@ -1,0 +1,16 @@
+namespace Quanerel {
+/// <summary>
+/// MESH_POLYTYPE_NULL is 0; the primitive kinds run from 1 to 7.
+/// </summary>
+public enum MeshPolyType {
+  MESH_POLYTYPE_NULL,
+  MESH_POLYTYPE_TRIANGLES,
+  MESH_POLYTYPE_TRIANGLESTRIP,
+  MESH_POLYTYPE_TRIANGLEFAN,
+  MESH_POLYTYPE_LINES,
+  MESH_POLYTYPE_LINESTRIP,
+  MESH_POLYTYPE_POINTS,
+  MESH_POLYTYPE_QUADS
+}
+
+}

@@ -1,0 +1,25 @@
+namespace Quanerel {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque pointer to a native RefPtr of CRenderToTexture. This wrapper never frees or releases it.
+/// </summary>
+public class SWIGTYPE_p_RefPtrT_renderer__CRenderToTexture_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_RefPtrT_renderer__CRenderToTexture_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_RefPtrT_renderer__CRenderToTexture_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_RefPtrT_renderer__CRenderToTexture_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
