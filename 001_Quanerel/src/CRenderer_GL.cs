@@ -139,19 +139,19 @@ public class CRenderer_GL : CRenderer {
   /// PrimitiveType crosses to native code as its int value, so the C# enum values must match the
   /// native ones.
   /// </summary>
-  public override void DrawInstanced(CRenderer.PrimitiveType pt, uint InstanceStartOffset, uint InstanceCount, uint VertexStartOffset, uint VertexCount) {
+  public override void DrawInstanced(PrimitiveType pt, uint InstanceStartOffset, uint InstanceCount, uint VertexStartOffset, uint VertexCount) {
     QuanerelNETBridgePINVOKE.CRenderer_GL_DrawInstanced(swigCPtr, (int)pt, InstanceStartOffset, InstanceCount, VertexStartOffset, VertexCount);
   }
 
-  public override void DrawInstancedIndexed(CRenderer.PrimitiveType pt, uint InstanceStartOffset, uint InstanceCount, uint VertexStartOffset, uint VertexCount) {
+  public override void DrawInstancedIndexed(PrimitiveType pt, uint InstanceStartOffset, uint InstanceCount, uint VertexStartOffset, uint VertexCount) {
     QuanerelNETBridgePINVOKE.CRenderer_GL_DrawInstancedIndexed(swigCPtr, (int)pt, InstanceStartOffset, InstanceCount, VertexStartOffset, VertexCount);
   }
 
-  public override void DrawIndexed(CRenderer.PrimitiveType pt, uint StartOffset, uint Count) {
+  public override void DrawIndexed(PrimitiveType pt, uint StartOffset, uint Count) {
     QuanerelNETBridgePINVOKE.CRenderer_GL_DrawIndexed(swigCPtr, (int)pt, StartOffset, Count);
   }
 
-  public override void Draw(CRenderer.PrimitiveType pt, uint StartOffset, uint Count) {
+  public override void Draw(PrimitiveType pt, uint StartOffset, uint Count) {
     QuanerelNETBridgePINVOKE.CRenderer_GL_Draw(swigCPtr, (int)pt, StartOffset, Count);
   }
 
@@ -193,19 +193,19 @@ public class CRenderer_GL : CRenderer {
   /// Unlike CreateTextureFromGLID, the result owns its texture: disposing or finalizing it deletes
   /// the native object. A null pixels argument is passed as a zero pointer.
   /// </summary>
-  public override CTexture CreateTexture(int width, int height, int depth, int mipmaps, CTexture.TextureType texMode, CTexture.TextureFormat fmt, SWIGTYPE_p_void pixels) {
+  public override CTexture CreateTexture(int width, int height, int depth, int mipmaps, TextureType texMode, TextureFormat fmt, SWIGTYPE_p_void pixels) {
     IntPtr cPtr = QuanerelNETBridgePINVOKE.CRenderer_GL_CreateTexture__SWIG_0(swigCPtr, width, height, depth, mipmaps, (int)texMode, (int)fmt, SWIGTYPE_p_void.getCPtr(pixels));
     CTexture ret = (cPtr == IntPtr.Zero) ? null : new CTexture(cPtr, true);
     return ret;
   }
 
-  public override CTexture CreateTexture(int width, int height, int depth, int mipmaps, CTexture.TextureType texMode, CTexture.TextureFormat fmt) {
+  public override CTexture CreateTexture(int width, int height, int depth, int mipmaps, TextureType texMode, TextureFormat fmt) {
     IntPtr cPtr = QuanerelNETBridgePINVOKE.CRenderer_GL_CreateTexture__SWIG_1(swigCPtr, width, height, depth, mipmaps, (int)texMode, (int)fmt);
     CTexture ret = (cPtr == IntPtr.Zero) ? null : new CTexture(cPtr, true);
     return ret;
   }
 
-  public override CTexture CreateTexture(int width, int height, int depth, int mipmaps, CTexture.TextureType texMode) {
+  public override CTexture CreateTexture(int width, int height, int depth, int mipmaps, TextureType texMode) {
     IntPtr cPtr = QuanerelNETBridgePINVOKE.CRenderer_GL_CreateTexture__SWIG_2(swigCPtr, width, height, depth, mipmaps, (int)texMode);
     CTexture ret = (cPtr == IntPtr.Zero) ? null : new CTexture(cPtr, true);
     return ret;
@@ -214,7 +214,7 @@ public class CRenderer_GL : CRenderer {
   /// <summary>
   /// Owning wrapper, or null if the native call returns a null pointer.
   /// </summary>
-  public override CRenderToTexture CreateRenderToTexture(int rttWidth, int rttHeight, CTexture.TextureType depthMode, CTexture.TextureType colortexMode, int numberColorTextures, bool depthIsTexture) {
+  public override CRenderToTexture CreateRenderToTexture(int rttWidth, int rttHeight, TextureType depthMode, TextureType colortexMode, int numberColorTextures, bool depthIsTexture) {
     IntPtr cPtr = QuanerelNETBridgePINVOKE.CRenderer_GL_CreateRenderToTexture(swigCPtr, rttWidth, rttHeight, (int)depthMode, (int)colortexMode, numberColorTextures, depthIsTexture);
     CRenderToTexture ret = (cPtr == IntPtr.Zero) ? null : new CRenderToTexture(cPtr, true);
     return ret;
@@ -243,13 +243,13 @@ public class CRenderer_GL : CRenderer {
   /// <summary>
   /// Owning wrapper. A null initialData is passed as a zero pointer.
   /// </summary>
-  public override CBuffer CreateBuffer(bool dynamic, CBuffer.BufferType bufferType, uint bufferSize, SWIGTYPE_p_void initialData) {
+  public override CBuffer CreateBuffer(bool dynamic, BufferType bufferType, uint bufferSize, SWIGTYPE_p_void initialData) {
     IntPtr cPtr = QuanerelNETBridgePINVOKE.CRenderer_GL_CreateBuffer__SWIG_0(swigCPtr, dynamic, (int)bufferType, bufferSize, SWIGTYPE_p_void.getCPtr(initialData));
     CBuffer ret = (cPtr == IntPtr.Zero) ? null : new CBuffer(cPtr, true);
     return ret;
   }
 
-  public override CBuffer CreateBuffer(bool dynamic, CBuffer.BufferType bufferType, uint bufferSize) {
+  public override CBuffer CreateBuffer(bool dynamic, BufferType bufferType, uint bufferSize) {
     IntPtr cPtr = QuanerelNETBridgePINVOKE.CRenderer_GL_CreateBuffer__SWIG_1(swigCPtr, dynamic, (int)bufferType, bufferSize);
     CBuffer ret = (cPtr == IntPtr.Zero) ? null : new CBuffer(cPtr, true);
     return ret;
@@ -306,11 +306,11 @@ public class CRenderer_GL : CRenderer {
   /// <summary>
   /// The one-argument overload leaves the query to the native default.
   /// </summary>
-  public override void BeginTransformFeedback(CRenderer.PrimitiveType type, int primitivesWrittenQuery) {
+  public override void BeginTransformFeedback(PrimitiveType type, int primitivesWrittenQuery) {
     QuanerelNETBridgePINVOKE.CRenderer_GL_BeginTransformFeedback__SWIG_0(swigCPtr, (int)type, primitivesWrittenQuery);
   }
 
-  public override void BeginTransformFeedback(CRenderer.PrimitiveType type) {
+  public override void BeginTransformFeedback(PrimitiveType type) {
     QuanerelNETBridgePINVOKE.CRenderer_GL_BeginTransformFeedback__SWIG_1(swigCPtr, (int)type);
   }
 

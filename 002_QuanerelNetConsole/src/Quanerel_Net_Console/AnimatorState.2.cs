@@ -11,10 +11,6 @@ namespace Quanerel_Net_Console
         public virtual void Update(float dt)
         { }
     }
-    /// <summary>
-    /// Returns the next state, or presumably null to stay in the current one.
-    /// </summary>
-    delegate AnimatorState AnimatorStateTransition();
     class AnimatorState
     {
         public List<AnimatorStateTransition> transitions = new List<AnimatorStateTransition>();

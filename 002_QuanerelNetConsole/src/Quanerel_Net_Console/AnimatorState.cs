@@ -2,6 +2,11 @@ namespace Quanerel_Net_Console
 {
     using System.Collections.Generic;
 
+    /// <summary>
+    /// Returns the next state, or null to stay in the current one.
+    /// </summary>
+    delegate AnimatorState AnimatorStateTransition();
+
     class AnimatorState
     {
         public Quanerel.CHashFixedString AnimationName;

@@ -76,7 +76,7 @@ namespace Quanerel_Net_Console
             }
 
 
-            if (this.engine.window.IsMouseDown(WM_MouseButton.MOUSE_RIGHT))
+            if (this.engine.window.IsMouseDown(WM_MouseButton.WMBTN_RIGHT))
             {
                 // Mouse deltas are scaled from degrees to radians with 3.1415 as pi, so one pixel
                 // turns about 0.017 radians at speed 1.

@@ -62,7 +62,7 @@ namespace Quanerel_Net_Console
 	        renderer.SetResourceManagers(resourceManager);
 
 	        // A 4 by 4 texture bound to slot 0 each update so that slot always holds a texture.
-	        texDummy = renderer.CreateTexture(4, 4, 1, 1, TextureType.ETT_2D, TextureFormat.ETF_R8G8B8A8);
+	        texDummy = renderer.CreateTexture(4, 4, 1, 1, TextureType.TEX_TYPE_RGBA, TextureFormat.TEX_FORMAT_2D);
 
 			guiDraw = Draw.Create(this.renderer);
 			gui = GuiContext.Create(this.guiDraw);
@@ -77,8 +77,8 @@ namespace Quanerel_Net_Console
 			dblMouseY = QuanerelNETBridge.GetActiveRenderer().GetWindow().GetMouseY();
 			fltMouseX = (float)dblMouseX;
 			fltMouseY = (float)dblMouseY;
-			mouseLeftDown = QuanerelNETBridge.GetActiveRenderer().GetWindow().IsMouseDown(WM_MouseButton.MOUSE_LEFT);
-			mouseRightDown = QuanerelNETBridge.GetActiveRenderer().GetWindow().IsMouseDown(WM_MouseButton.MOUSE_RIGHT);
+			mouseLeftDown = QuanerelNETBridge.GetActiveRenderer().GetWindow().IsMouseDown(WM_MouseButton.WMBTN_LEFT);
+			mouseRightDown = QuanerelNETBridge.GetActiveRenderer().GetWindow().IsMouseDown(WM_MouseButton.WMBTN_RIGHT);
 
             texDummy.Bind(0);
 

@@ -15,7 +15,7 @@ namespace Quanerel_Net_Console
         public void Initialize(Engine _e)
         {
             engine = _e;
-            vc = new Quanerel.CVertexCache(engine.renderer, Quanerel.CVertexCache.Type.LINES);
+            vc = new Quanerel.CVertexCache(engine.renderer, Quanerel.CVertexCache.Type.PositionTexcoord0Color);
 
             Quanerel.CColor4f red = new Quanerel.CColor4f(1, 0, 0, 1);
             Quanerel.CColor4f green = new Quanerel.CColor4f(0, 1, 0, 1);
@@ -53,7 +53,7 @@ namespace Quanerel_Net_Console
             shader.BindUniformBuffer(engine.renderer.GetFrameUniformBuffer());
             
             vao.Bind();
-            engine.renderer.Draw(Quanerel.PrimitiveType.LINES, 0, (uint)vc.GetAmountOfVertices());
+            engine.renderer.Draw(Quanerel.PrimitiveType.PRIM_LINE_LIST, 0, (uint)vc.GetAmountOfVertices());
             vao.Unbind();
         }
     }

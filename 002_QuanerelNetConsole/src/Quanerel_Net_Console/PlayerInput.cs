@@ -23,7 +23,7 @@ namespace Quanerel_Net_Console
             float xMovement = 0;
             // Pressing A on a connected pad latches gamepad mode for the rest of the session.
             // Keyboard use never switches it back.
-            if (Engine.Singleton.xbox_controller.IsConnected() && Engine.Singleton.xbox_controller.GetButtonState(XboxButton.A))
+            if (Engine.Singleton.xbox_controller.IsConnected() && Engine.Singleton.xbox_controller.GetButtonState((int)XboxController.XboxButtons.BTN_FACE_BOTTOM))
                 xboxControllerEnabled = true;
             if (Engine.Singleton.xbox_controller.IsConnected() && xboxControllerEnabled)
                 return Engine.Singleton.xbox_controller.GetLeftThumbStateX();
@@ -68,7 +68,7 @@ namespace Quanerel_Net_Console
         {
             bool retVal = false;
 
-            if (Engine.Singleton.xbox_controller.IsConnected() && Engine.Singleton.xbox_controller.GetButtonState(XboxButton.A))
+            if (Engine.Singleton.xbox_controller.IsConnected() && Engine.Singleton.xbox_controller.GetButtonState((int)XboxController.XboxButtons.BTN_FACE_BOTTOM))
                 xboxControllerEnabled = true;
             if (Engine.Singleton.xbox_controller.IsConnected() && xboxControllerEnabled)
             {
@@ -81,7 +81,7 @@ namespace Quanerel_Net_Console
 
         public override Vector4 GetCursorPosition()
         {
-            if (Engine.Singleton.xbox_controller.IsConnected() && Engine.Singleton.xbox_controller.GetButtonState(XboxButton.A))
+            if (Engine.Singleton.xbox_controller.IsConnected() && Engine.Singleton.xbox_controller.GetButtonState((int)XboxController.XboxButtons.BTN_FACE_BOTTOM))
                 xboxControllerEnabled = true;
             if (Engine.Singleton.xbox_controller.IsConnected() && xboxControllerEnabled)
                 return new Vector4(Engine.Singleton.xbox_controller.GetRightThumbStateX(), Engine.Singleton.xbox_controller.GetRightThumbStateY(), 0, 1);

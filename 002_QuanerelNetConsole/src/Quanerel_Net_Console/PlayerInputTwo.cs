@@ -41,7 +41,7 @@ namespace Quanerel_Net_Console
         public override bool fireDown()
         {
             // returns true when player_2 fires
-            if (Engine.Singleton.window.IsMouseDown(WM_MouseButton.LEFT))
+            if (Engine.Singleton.window.IsMouseDown(WM_MouseButton.WMBTN_LEFT))
             {
                 return true;
             }

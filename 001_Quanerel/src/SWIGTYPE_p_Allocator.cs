@@ -1,0 +1,22 @@
+namespace Quanerel {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_Allocator {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_Allocator(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_Allocator() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_Allocator obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
