@@ -108,6 +108,9 @@ namespace Quanerel.Tests
         /// </summary>
         public void ResetPlayers()
         {
+            // The positions that the game reads are a step behind the warp.
+            for (int i = 0; i < 2; i++) Player(i).Warp(StartPositions[i]);
+            Frames(2);
             for (int i = 0; i < 2; i++)
             {
                 PlayerCharacter p = Player(i);
