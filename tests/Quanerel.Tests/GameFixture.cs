@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
+using Microsoft.Win32.SafeHandles;
 using Microsoft.Xna.Framework;
 using Quanerel_Net_Console;
 using Xunit;
@@ -23,6 +24,7 @@ namespace Quanerel.Tests
         [DllImport("libc")] static extern int pipe(int[] fds);
         [DllImport("libc")] static extern int dup(int fd);
         [DllImport("libc")] static extern int dup2(int oldFd, int newFd);
+        [DllImport("libc")] static extern int close(int fd);
         [DllImport("libc")] static extern IntPtr write(int fd, byte[] buffer, IntPtr count);
 
         public static readonly string RepoRoot = FindRepoRoot();
@@ -81,23 +83,29 @@ namespace Quanerel.Tests
         /// </summary>
         public string FramesOutput(int count, string line = "")
         {
-            string file = Path.GetTempFileName();
+            int[] fds = new int[2];
+            Assert.Equal(0, pipe(fds));
+            string text = "";
+            FileStream reading = new FileStream(new SafeFileHandle((IntPtr)fds[0], true), FileAccess.Read);
+            Thread reader = new Thread(() => text = new StreamReader(reading).ReadToEnd());
+            reader.Start();
+
             TextWriter console = Console.Out;
             int savedOut = dup(1);
-            using (FileStream stream = new FileStream(file, FileMode.Create, FileAccess.Write, FileShare.ReadWrite))
+            dup2(fds[1], 1);
+            using (StreamWriter writer = new StreamWriter(new FileStream(new SafeFileHandle((IntPtr)fds[1], true), FileAccess.Write)) { AutoFlush = true })
             {
-                dup2((int)stream.SafeFileHandle.DangerousGetHandle(), 1);
-                StreamWriter writer = new StreamWriter(stream) { AutoFlush = true };
                 Console.SetOut(writer);
                 try { Frames(count, line); }
                 finally
                 {
                     Console.SetOut(console);
                     dup2(savedOut, 1);
+                    close(savedOut);
                 }
             }
-            string text = File.ReadAllText(file);
-            File.Delete(file);
+            reader.Join();
+            reading.Dispose();
             return text;
         }
 
