@@ -75,7 +75,9 @@ struct CEntity : RefClass {
 
 struct CHashFixedString { std::string str; };
 
+// Holds the last value set, as a number and as text.
+struct variant { double number = 0; std::string text; };
+
 std::string ReadContentFile(const std::string& name, bool* found);
-double VariantNumber(void* v);
 double FrameDeltaTime();
 void AdvanceAnimations(const std::vector<CEntity*>& entities, float dt);

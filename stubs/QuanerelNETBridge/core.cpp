@@ -122,15 +122,14 @@ API CHashFixedString* new_CHashFixedString__SWIG_1(const char* s) { return new C
 API void delete_CHashFixedString(CHashFixedString* h) { delete h; }
 API char* CHashFixedString_str_get(CHashFixedString* h) { return ReturnString(h->str); }
 
-// ---- variant: holds the last value set, as a double and as text.
-struct variant { double number = 0; std::string text; };
+// ---- variant
 API variant* new_variant__SWIG_0() { return new variant(); }
 API void delete_variant(variant* v) { delete v; }
 API void variant_SetInteger(variant* v, int i) { v->number = i; v->text = std::to_string(i); }
 API void variant_SetFloat(variant* v, float f) { v->number = f; v->text = std::to_string(f); }
 API void variant_SetDouble(variant* v, double d) { v->number = d; v->text = std::to_string(d); }
 API void variant_SetStdString(variant* v, std::string* s) { NULLREF(s) v->text = *s; v->number = atof(s->c_str()); }
-double VariantNumber(void* v) { return v ? static_cast<variant*>(v)->number : 0; }
+API float variant_GetFloat(variant* v) { return (float)v->number; }
 
 // ---- CppArrayFloat
 API float* new_CppArrayFloat(int n) { return new float[n](); }

@@ -61,7 +61,7 @@ struct CParticleCPUEffect;
 struct CParticleCPUComponent : Object {
   std::string type;
   CParticleCPUEffect* effect;
-  std::map<std::string, double> properties;
+  std::map<std::string, variant> properties;
 };
 
 struct Particle { CVector3 position; float age; };
@@ -99,14 +99,15 @@ API CParticleCPUComponent* CParticleCPUEffect_FindComponent(CParticleCPUEffect* 
   return nullptr;
 }
 
-API void CParticleCPUComponent_SetProperty(CParticleCPUComponent* c, const char* name, void* v) {
-  NULLREF(v) c->properties[name ? name : ""] = VariantNumber(v);
+API void CParticleCPUComponent_SetProperty(CParticleCPUComponent* c, const char* name, variant* v) {
+  NULLREF(v) c->properties[name ? name : ""] = *v;
 }
+API variant* CParticleCPUComponent_GetProperty__SWIG_0(CParticleCPUComponent* c, const char* name) { return &c->properties[name ? name : ""]; }
 
 // Properties take effect here: a spawn translation moves the effect's spawn position.
 API void CParticleCPUComponent_OnFinalizeProperties(CParticleCPUComponent* c) {
   if (c->type == "CParticleCPUComponent_SpawnPositionTranslate")
-    c->effect->spawnPosition = CVector3{(float)c->properties["x"], (float)c->properties["y"], (float)c->properties["z"]};
+    c->effect->spawnPosition = CVector3{(float)c->properties["x"].number, (float)c->properties["y"].number, (float)c->properties["z"].number};
 }
 
 API CParticleEngine* new_CParticleEngine() { return new CParticleEngine(); }
