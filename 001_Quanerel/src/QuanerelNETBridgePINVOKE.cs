@@ -38,6 +38,10 @@ class QuanerelNETBridgePINVOKE {
 
   protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
 
+  // An explicit static constructor makes the helper above register before the first native call.
+  static QuanerelNETBridgePINVOKE() {
+  }
+
   /// <summary>
   /// The exception that native code recorded during the last call on this thread, rethrown by the
   /// proxy once the call has returned.

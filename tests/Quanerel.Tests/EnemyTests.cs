@@ -102,27 +102,34 @@ namespace Quanerel.Tests
             Assert.Equal(-30f, GameFixture.Get<float>(hit, "health"));
         }
 
-        [Fact]
-        public void AKilledEnemyIsCountedAndLeavesTheSceneAndItsPhysics()
+        static int CharactersNear(CPhysicsWorld world, CPhysicsShape sphere, Vector3 at)
         {
-            EnemyCharacter enemy = Spawn(game, 1, new Vector3(0, 0, 200));
+            CMatrix place = new CMatrix();
+            place.Identity();
+            place.SetTranslation(new CVector3(at.X, at.Y, at.Z));
+            CPhysicsContactTestResult result = new CPhysicsContactTestResult();
+            world.ContactTest(result, sphere, place, 0, 0);
+            return Enumerable.Range(0, result.count).Count(i => ComponentTransformPhysics.GetFromPhysicsUserdata(result.Get(i)) == null);
+        }
+
+        [Fact]
+        public void AnEnemyShotUntilItDiesIsCountedAndLeavesTheSceneAndItsPhysics()
+        {
+            Vector3 shooter = game.Player(1).GetPosition();
+            EnemyCharacter enemy = Spawn(game, 1, shooter + new Vector3(6, 4, 1));
             CPhysicsWorld world = game.Game.sceneRenderer.WorldInterface.GetPhysicsWorld();
             CPhysicsShape sphere = game.Engine.physicsEngine.CreateShape();
             sphere.InitSphere(20);
-            CMatrix at = new CMatrix();
-            at.Identity();
-            at.SetTranslation(new CVector3(0, 0, 195));
-            CPhysicsContactTestResult result = new CPhysicsContactTestResult();
-            Assert.Equal(1u, world.ContactTest(result, sphere, at, 0, 0));
+            Assert.Equal(3, CharactersNear(world, sphere, shooter));
 
+            Vector3 pixel = game.Game.mViewport.Project(enemy.GetPosition(), game.Game.mProjection, game.Game.mView, Matrix.Identity);
             int kills = EnemyCharacter.KillCount;
-            enemy.DoDamage(Vector3.Zero, 100);
-            string output = game.FramesOutput(2);
+            string output = game.FramesOutput(60, "MOUSE_LEFT mouse=" + (int)pixel.X + "," + (int)pixel.Y);
 
             Assert.Equal(kills + 1, EnemyCharacter.KillCount);
             Assert.Contains("Kills: " + (kills + 1), output);
             Assert.Equal(0, EnemyManager.Singleton.GetNumberOfEnemies());
-            Assert.Equal(0u, world.ContactTest(result, sphere, at, 0, 0));
+            Assert.Equal(2, CharactersNear(world, sphere, shooter));
         }
 
         [Fact]

@@ -45,6 +45,7 @@ namespace Quanerel.Tests
             Assert.Contains("scene loaded: scenes/character_01.mfs", run.output);
             Assert.Contains("scene loaded: scenes/character_02.mfs", run.output);
             Assert.Contains("scene loaded: scenes/StartLevelBlock_01.mfs", run.output);
+            Assert.Matches("scene loaded: scenes/enemy_(Fan|Vulcan)_01.mfs", run.output);
         }
 
         [Fact]
@@ -62,6 +63,17 @@ namespace Quanerel.Tests
                 Assert.Matches("Block", loads[i]);
                 Assert.StartsWith("Advert_", loads[i + 1]);
             }
+        }
+    }
+
+    public class BindingTests
+    {
+        [Fact]
+        public void ANullReferenceArgumentComesBackAsArgumentNullException()
+        {
+            Quanerel.CVector3 v = new Quanerel.CVector3(1, 2, 3);
+            Assert.Throws<ArgumentNullException>(() => v.Add(null));
+            Assert.Equal(1, v.x);
         }
     }
 }
