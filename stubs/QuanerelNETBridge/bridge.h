@@ -75,8 +75,8 @@ struct CEntity : RefClass {
 
 struct CHashFixedString { std::string str; };
 
-// Holds the last value set, as a number and as text.
-struct variant { double number = 0; std::string text; };
+// Holds the last number set.
+struct variant { double number = 0; };
 
 std::string ReadContentFile(const std::string& name, bool* found);
 double FrameDeltaTime();

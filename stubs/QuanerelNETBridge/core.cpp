@@ -27,12 +27,9 @@ API void delete_CVector3(CVector3* v) { delete v; }
 API float CVector3_x_get(CVector3* v) { return v->x; }
 API float CVector3_y_get(CVector3* v) { return v->y; }
 API float CVector3_z_get(CVector3* v) { return v->z; }
-API void CVector3_x_set(CVector3* v, float f) { v->x = f; }
-API void CVector3_y_set(CVector3* v, float f) { v->y = f; }
 API void CVector3_z_set(CVector3* v, float f) { v->z = f; }
 API float CVector3_GetX(CVector3* v) { return v->x; }
 API float CVector3_GetY(CVector3* v) { return v->y; }
-API float CVector3_GetZ(CVector3* v) { return v->z; }
 API void CVector3_SetX(CVector3* v, float f) { v->x = f; }
 API void CVector3_Set__SWIG_0(CVector3* v, CVector3* o) { NULLREF(o) *v = *o; }
 API void CVector3_Set__SWIG_2(CVector3* v, float x, float y, float z) { *v = CVector3{x, y, z}; }
@@ -47,7 +44,6 @@ API void CMatrix_Identity(CMatrix* m) { m->Identity(); }
 API void CMatrix_Copy(CMatrix* m, CMatrix* o) { NULLREF(o) *m = *o; }
 API void CMatrix_Mul(CMatrix* m, CMatrix* o) { NULLREF(o) m->Mul(*o); }
 API float CMatrix_Get(CMatrix* m, int column, int row) { return m->m[column * 4 + row]; }
-API void CMatrix_Set(CMatrix* m, int column, int row, float v) { m->m[column * 4 + row] = v; }
 API CVector3* CMatrix_Translation__SWIG_0(CMatrix* m) { return new CVector3(m->Translation()); }
 API CVector3* CMatrix_GetTranslation(CMatrix* m) { return new CVector3(m->Translation()); }
 API CMatrix* CMatrix_SetTranslation(CMatrix* m, CVector3* v) { NULLREF(v, m) m->SetTranslation(*v); return m; }
@@ -116,7 +112,6 @@ API float* CColor4f_GetRGBA(CColor4f* c) { return c->rgba; }
 API std::string* new__string__SWIG_0() { return new std::string(); }
 API std::string* new__string__SWIG_6(const char* s) { return new std::string(s ? s : ""); }
 API void delete_EastlString(std::string* s) { delete s; }
-API std::string* EastlString_assign__SWIG_3(std::string* s, const char* p) { s->assign(p ? p : ""); return s; }
 
 API CHashFixedString* new_CHashFixedString__SWIG_1(const char* s) { return new CHashFixedString{s ? s : ""}; }
 API void delete_CHashFixedString(CHashFixedString* h) { delete h; }
@@ -125,10 +120,7 @@ API char* CHashFixedString_str_get(CHashFixedString* h) { return ReturnString(h-
 // ---- variant
 API variant* new_variant__SWIG_0() { return new variant(); }
 API void delete_variant(variant* v) { delete v; }
-API void variant_SetInteger(variant* v, int i) { v->number = i; v->text = std::to_string(i); }
-API void variant_SetFloat(variant* v, float f) { v->number = f; v->text = std::to_string(f); }
-API void variant_SetDouble(variant* v, double d) { v->number = d; v->text = std::to_string(d); }
-API void variant_SetStdString(variant* v, std::string* s) { NULLREF(s) v->text = *s; v->number = atof(s->c_str()); }
+API void variant_SetFloat(variant* v, float f) { v->number = f; }
 API float variant_GetFloat(variant* v) { return (float)v->number; }
 
 // ---- CppArrayFloat

@@ -98,10 +98,6 @@ API CEntityComponent* CEntity_GetComponent(CEntity* e, int i) {
 API char* CEntityComponent_GetTypeString(CEntityComponent* c) { return ReturnString(c->TypeString()); }
 API int CEntityComponent_GetType(CEntityComponent* c) { return (int)c->Type(); }
 API int CEntityComponent_FindProperty(CEntityComponent* c, const char* name) { return c->FindProperty(name ? name : ""); }
-API CEntityComponentProperty* CEntityComponent_GetProperty(CEntityComponent* c, int id, CEntityComponentProperty* p) {
-  NULLREF(p, nullptr) c->GetProperty(id, *p); return p;
-}
-API void CEntityComponent_SetProperty(CEntityComponent* c, int id, CEntityComponentProperty* p) { NULLREF(p) c->SetProperty(id, *p); }
 
 API CEntityComponent* ComponentTransform_SWIGUpcast(ComponentTransform* c) { return c; }
 API ComponentTransform* ComponentTransformPhysics_SWIGUpcast(ComponentTransformPhysics* c) { return c; }

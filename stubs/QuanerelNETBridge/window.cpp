@@ -115,24 +115,17 @@ API CWindow* new_CWindowWin32__SWIG_2(std::string* name, int width, int height, 
 API CWindow* CWindowWin32_SWIGUpcast(CWindow* w) { return w; }
 API RefClass* CWindow_SWIGUpcast(CWindow* w) { return w; }
 API void delete_CWindowWin32(CWindow* w) { delete w; }
-API void delete_CWindow(CWindow* w) { delete w; }
 API void CWindowWin32_BeginFrame(CWindow* w) { w->BeginFrame(); }
-API void CWindow_BeginFrame(CWindow* w) { w->BeginFrame(); }
 API void CWindowWin32_EndFrame(CWindow*) {}
-API void CWindow_EndFrame(CWindow*) {}
 API BOOL CWindowWin32_IsClosed(CWindow* w) { return w->closed; }
-API BOOL CWindow_IsClosed(CWindow* w) { return w->closed; }
 API int CWindowWin32_GetWidth(CWindow* w) { return w->width; }
 API int CWindow_GetWidth(CWindow* w) { return w->width; }
 API int CWindowWin32_GetHeight(CWindow* w) { return w->height; }
 API int CWindow_GetHeight(CWindow* w) { return w->height; }
 API BOOL CWindowWin32_IsKeyDown(CWindow*, unsigned short key) { return currentInput.keys.count(key) > 0; }
-API BOOL CWindow_IsKeyDown(CWindow*, unsigned short key) { return currentInput.keys.count(key) > 0; }
 API BOOL CWindowWin32_IsMouseDown(CWindow*, int button) { return (currentInput.mouseButtons & button) != 0; }
 API BOOL CWindow_IsMouseDown(CWindow*, int button) { return (currentInput.mouseButtons & button) != 0; }
-API double CWindowWin32_GetMouseX(CWindow*) { return currentInput.mouseX; }
 API double CWindow_GetMouseX(CWindow*) { return currentInput.mouseX; }
-API double CWindowWin32_GetMouseY(CWindow*) { return currentInput.mouseY; }
 API double CWindow_GetMouseY(CWindow*) { return currentInput.mouseY; }
 
 // ---- XboxController: the pad part of the input line, taken at Update.
