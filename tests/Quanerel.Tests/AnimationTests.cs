@@ -58,7 +58,7 @@ namespace Quanerel.Tests
         public void TheParticleSpawnFollowsPlayerOne()
         {
             game.Frames(30, "RIGHT UP");
-            game.Frames(3);
+            game.Frames(5);
             CParticleCPUComponent spawn = GameFixture.Get<CParticleCPUEffect>(game.Game, "effect")
                 .FindComponent("CParticleCPUComponent_SpawnPositionTranslate");
             Vector3 player = game.Player(0).GetPosition();

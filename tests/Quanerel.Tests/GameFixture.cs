@@ -26,6 +26,8 @@ namespace Quanerel.Tests
         [DllImport("libc")] static extern int dup2(int oldFd, int newFd);
         [DllImport("libc")] static extern int close(int fd);
         [DllImport("libc")] static extern IntPtr write(int fd, byte[] buffer, IntPtr count);
+        [DllImport("libc")] static extern int ioctl(int fd, ulong request, out int count);
+        const ulong FIONREAD = 0x541B;
 
         public static readonly string RepoRoot = FindRepoRoot();
         public static readonly Vector3[] StartPositions = { new Vector3(-6, 2, 1), new Vector3(-2, -2, 1) };
@@ -64,7 +66,9 @@ namespace Quanerel.Tests
         {
             byte[] bytes = Encoding.ASCII.GetBytes(new StringBuilder().Insert(0, line + "\n", count).ToString());
             write(inputFd, bytes, (IntPtr)bytes.Length);
-            Thread.Sleep(50);
+            // Each frame must find its line queued: wait until the stand-in has read them all.
+            while (ioctl(0, FIONREAD, out int unread) == 0 && unread > 0) Thread.Sleep(1);
+            Thread.Sleep(20);
             for (int i = 0; i < count; i++)
             {
                 Engine.window.BeginFrame();
