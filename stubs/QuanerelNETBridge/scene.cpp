@@ -50,7 +50,6 @@ struct ComponentTransform : CEntityComponent {
   CMatrix transform;
   std::string TypeString() override { return "ComponentTransform"; }
   unsigned Type() override { return TYPE_TRANSFORM; }
-  virtual void SetTransform(const CMatrix& m) { transform = m; }
 };
 
 struct CPhysicsUserData {
@@ -104,7 +103,7 @@ API ComponentTransform* ComponentTransformPhysics_SWIGUpcast(ComponentTransformP
 API CEntityComponent* ComponentPhysicsCharacter_SWIGUpcast(ComponentPhysicsCharacter* c) { return c; }
 API unsigned ComponentTransform_TYPEID() { return TYPE_TRANSFORM; }
 API CMatrix* ComponentTransform_GetTransform(ComponentTransform* c) { return &c->transform; }
-API void ComponentTransform_SetTransform(ComponentTransform* c, CMatrix* m) { NULLREF(m) c->SetTransform(*m); }
+API void ComponentTransform_SetTransform(ComponentTransform* c, CMatrix* m) { NULLREF(m) c->transform = *m; }
 API CEntityComponentProperty* ComponentPhysicsCharacter_GetProperty(ComponentPhysicsCharacter* c, int id, CEntityComponentProperty* p) {
   NULLREF(p, nullptr) c->GetProperty(id, *p); return p;
 }
@@ -312,8 +311,8 @@ struct CEntityArray_SaveLoad_Serialized : Object {
       }
     }
     if (!sceneAddition) return;
-    CInterfaceArrayManager* arrays = interfaces ? interfaces->Find<CInterfaceArrayManager>(INTERFACE_ARRAY_MANAGER) : nullptr;
-    CInterfacePhysicsWorld* physics = interfaces ? interfaces->Find<CInterfacePhysicsWorld>(INTERFACE_PHYSICS_WORLD) : nullptr;
+    CInterfaceArrayManager* arrays = interfaces->Find<CInterfaceArrayManager>(INTERFACE_ARRAY_MANAGER);
+    CInterfacePhysicsWorld* physics = interfaces->Find<CInterfacePhysicsWorld>(INTERFACE_PHYSICS_WORLD);
     for (CEntity* e : entities) {
       if (arrays) arrays->array->entities.push_back(e);
       if (!physics) continue;
