@@ -46,9 +46,9 @@ public class CPhysicsEngine : RefClass {
 
   public virtual CPhysicsWorld CreatePhysicsWorld() {
     IntPtr cPtr = QuanerelNETBridgePINVOKE.CPhysicsEngine_CreatePhysicsWorld(swigCPtr);
-    // Objects from the Create methods are wrapped as owning, so the wrapper's Dispose frees them.
+    // The world is wrapped as non-owning, because the engine's DestroyPhysicsWorld frees it.
     // A zero pointer yields null.
-    CPhysicsWorld ret = (cPtr == IntPtr.Zero) ? null : new CPhysicsWorld(cPtr, true);
+    CPhysicsWorld ret = (cPtr == IntPtr.Zero) ? null : new CPhysicsWorld(cPtr, false);
     return ret;
   }
 
