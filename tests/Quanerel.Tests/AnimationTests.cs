@@ -36,6 +36,16 @@ namespace Quanerel.Tests
         }
 
         [Fact]
+        public void AnAnimatorSkipsEntitiesWithoutAController()
+        {
+            List<CEntity> entities = game.Game.sceneRenderer.LoadScene("scenes/Advert_01.mfs");
+            entities.AddRange(GameFixture.Get<List<CEntity>>(game.Player(0), "entityList"));
+            AnimatorCharacter animator = new AnimatorCharacter(entities);
+            animator.Update(1 / 60f);
+            Assert.Equal("Idle", GameFixture.Get<ComponentAnimationController>(animator, "AnimationController").GetCurrentAnimation().Name.str);
+        }
+
+        [Fact]
         public void AKilledPlayerPlaysDeathThenStaysDeadUntilRevived()
         {
             PlayerCharacter player = game.Player(0);

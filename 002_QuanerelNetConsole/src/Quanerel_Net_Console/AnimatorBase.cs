@@ -26,8 +26,8 @@ namespace Quanerel_Net_Console
         protected AnimatorState DefaultState = null;
 
         /// <summary>
-        /// Uses the last entity that has an animation controller; the scan stops at the first
-        /// entity without one, leaving later entities unexamined.
+        /// Uses the last entity that has an animation controller; entities without one are
+        /// skipped.
         /// </summary>
         public AnimatorBase(List<CEntity> entityList)
         {
@@ -38,7 +38,7 @@ namespace Quanerel_Net_Console
                 anim = Helpers.FindComponent<Quanerel.ComponentAnimationController>(entityList[i], Quanerel.ComponentAnimationController.TYPEID());
                 if (anim == null)
                 {
-                    return;
+                    continue;
                 }
 
                 this.AnimationController = anim;
