@@ -60,9 +60,9 @@ public class CPhysicsEngine_Havok : CPhysicsEngine {
 
   public override CPhysicsWorld CreatePhysicsWorld() {
     IntPtr cPtr = QuanerelNETBridgePINVOKE.CPhysicsEngine_Havok_CreatePhysicsWorld(swigCPtr);
-    // A zero pointer from native code yields null rather than a wrapper. A non-null world is owned
-    // and deleted when its wrapper is disposed.
-    CPhysicsWorld ret = (cPtr == IntPtr.Zero) ? null : new CPhysicsWorld(cPtr, true);
+    // A zero pointer from native code yields null rather than a wrapper. A non-null world is not
+    // owned, because DestroyPhysicsWorld frees it.
+    CPhysicsWorld ret = (cPtr == IntPtr.Zero) ? null : new CPhysicsWorld(cPtr, false);
     return ret;
   }
 
