@@ -29,13 +29,13 @@ namespace Quanerel_Net_Console
                 return Engine.Singleton.xbox_controller.GetLeftThumbStateX();
             else
             {
-                // When both keys are held the later check wins, so the right key (280) overrides
+                // When both keys are held the later check wins, so the right key overrides
                 // the left.
-                if (((CWindow)Engine.Singleton.window).IsKeyDown(279))
+                if (Engine.Singleton.window.IsKeyDown((ushort)WM_KeyCode.WMKEY_LEFT))
                 {
                     xMovement = -1;
                 }
-                if (((CWindow)Engine.Singleton.window).IsKeyDown(280))
+                if (Engine.Singleton.window.IsKeyDown((ushort)WM_KeyCode.WMKEY_RIGHT))
                 {
                     xMovement = 1;
                 }
@@ -52,11 +52,11 @@ namespace Quanerel_Net_Console
                 return Engine.Singleton.xbox_controller.GetLeftThumbStateY();
             else
             {
-                if (((CWindow)Engine.Singleton.window).IsKeyDown(281))
+                if (Engine.Singleton.window.IsKeyDown((ushort)WM_KeyCode.WMKEY_UP))
                 {
                     yMovement = 1;
                 }
-                if (((CWindow)Engine.Singleton.window).IsKeyDown(282))
+                if (Engine.Singleton.window.IsKeyDown((ushort)WM_KeyCode.WMKEY_DOWN))
                 {
                     yMovement = -1;
                 }
