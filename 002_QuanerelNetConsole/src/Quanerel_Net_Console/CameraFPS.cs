@@ -48,7 +48,7 @@ namespace Quanerel_Net_Console
 
             // Lowercase key codes are passed as they stand; the window decides how they match key
             // presses.
-            if (this.engine.window.IsKeyDown((ushort)'w'))
+            if (this.engine.window.IsKeyDown('w'))
             {
                 this.tempVec1.Set(forward);
                 // Movement per update is dt * movementSpeed; at the defaults 0.0166 * 10 gives
@@ -56,19 +56,19 @@ namespace Quanerel_Net_Console
                 this.tempVec1.MulNumber(dt * movementSpeed);
                 this.cameraPosition.Add(this.tempVec1);
             }
-            if (this.engine.window.IsKeyDown((ushort)'s'))
+            if (this.engine.window.IsKeyDown('s'))
             {
                 this.tempVec1.Set(forward);
                 this.tempVec1.MulNumber(dt * movementSpeed);
                 this.cameraPosition.Sub(this.tempVec1);
             }
-            if (this.engine.window.IsKeyDown((ushort)'a'))
+            if (this.engine.window.IsKeyDown('a'))
             {
                 this.tempVec1.Set(left);
                 this.tempVec1.MulNumber(dt * movementSpeed);
                 this.cameraPosition.Add(this.tempVec1);
             }
-            if (this.engine.window.IsKeyDown((ushort)'d'))
+            if (this.engine.window.IsKeyDown('d'))
             {
                 this.tempVec1.Set(left);
                 this.tempVec1.MulNumber(dt * movementSpeed);
@@ -87,7 +87,7 @@ namespace Quanerel_Net_Console
 
             // Aspect ratio is recomputed each update so window resizes take effect; a zero height
             // would divide by zero.
-            this.cameraProjection = CMatrix.Projection(40.0f, ((float)this.engine.window.GetWidth()) / ((float)this.engine.window.GetHeight()), 0.1f, 1000.0f);
+            this.cameraProjection = CMatrix.Projection(40.0f, ((float)this.engine.window.GetWidth()) / this.engine.window.GetHeight(), 0.1f, 1000.0f);
 
             // Looks at a point one unit ahead along forward, using the basis computed before this
             // update's rotation input.

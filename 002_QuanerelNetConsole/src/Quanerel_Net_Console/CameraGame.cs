@@ -47,15 +47,15 @@ namespace Quanerel_Net_Console
 
             // The aspect ratio divides by the window height, so a zero height gives a non-finite
             // ratio.
-            cameraProjection = CMatrix.Projection(40, (float)engine.window.GetWidth() / (float)engine.window.GetHeight(), 0.1f, 1000);
+            cameraProjection = CMatrix.Projection(40, (float)engine.window.GetWidth() / engine.window.GetHeight(), 0.1f, 1000);
                         
             // Camera position = target + offset; a target at (5, 0, 0) gives (-5, -26, 12).
             cameraPosition.Set(cameraTarget);
             cameraPosition.Add(cameraOffset);
             cameraView = CMatrix.View(cameraPosition, cameraTarget, up);
 
-            shaderPerFrame.screenWidth = (float)engine.renderer.GetWindow().GetWidth();
-            shaderPerFrame.screenHeight = (float)engine.renderer.GetWindow().GetHeight();
+            shaderPerFrame.screenWidth = engine.renderer.GetWindow().GetWidth();
+            shaderPerFrame.screenHeight = engine.renderer.GetWindow().GetHeight();
             shaderPerFrame.time = (float)engine.renderer.GetFrameTime();
             shaderPerFrame.projection = cameraProjection;
             shaderPerFrame.view = cameraView;

@@ -106,7 +106,7 @@ namespace Quanerel_Net_Console
                     spawnDelays[i] = maxSpawnDelays[i];
                     // Each spawn shortens that timer's interval by 1%; 10 seconds becomes about
                     // 3.7 after 100 spawns.
-                    maxSpawnDelays[i] = (float) (maxSpawnDelays[i] * 0.99f);
+                    maxSpawnDelays[i] = maxSpawnDelays[i] * 0.99f;
 
                     // Timers keep running before Initialize, but nothing spawns until a renderer
                     // is set.
