@@ -122,7 +122,7 @@ namespace Quanerel_Net_Console
         // Creates a proxy of type T around the same C pointer as the given proxy.
         public static T CastTo<T>(object from, bool cMemoryOwn)
         {
-            BindingFlags BindingFlags = BindingFlags.Instance | BindingFlags.NonPublic;
+            BindingFlags constructorFlags = BindingFlags.Instance | BindingFlags.NonPublic;
             // Finds the static non-public getCPtr on the proxy type; when there is none,
             // default(T) is returned.
             MethodInfo getCPtrMethod = from.GetType().GetMethod("getCPtr", BindingFlags.NonPublic | BindingFlags.Static);
@@ -130,7 +130,7 @@ namespace Quanerel_Net_Console
             {
                 // Calls T's non-public (IntPtr, bool) constructor. cMemoryOwn decides whether the
                 // new proxy owns the native memory.
-                return (T)Activator.CreateInstance(typeof(T), BindingFlags, null, new object[] { ((System.Runtime.InteropServices.HandleRef)getCPtrMethod.Invoke(null, new object[] { from })).Handle, cMemoryOwn }, null);
+                return (T)Activator.CreateInstance(typeof(T), constructorFlags, null, new object[] { ((System.Runtime.InteropServices.HandleRef)getCPtrMethod.Invoke(null, new object[] { from })).Handle, cMemoryOwn }, null);
             }
             return default(T);
         }

@@ -22,12 +22,12 @@ namespace Quanerel_Net_Console
             // construction.
             for (int i = 0; i < numInPool; ++i)
             {
-                List<CEntity> entity = Helpers.LoadScene(name, collection, false);
-                Pools.Add(entity);
-                foreach ( CEntity i2 in entity )
+                List<CEntity> scene = Helpers.LoadScene(name, collection, false);
+                Pools.Add(scene);
+                foreach ( CEntity entity in scene )
                 {
                     // Holds a reference on each entity so it stays alive while not in the scene.
-                    i2._IncRef();
+                    entity._IncRef();
                 }    
             }
         }
@@ -37,11 +37,11 @@ namespace Quanerel_Net_Console
         /// </summary>
         ~PooledSceneRepository()
         {
-            foreach (List<CEntity> i in Pools)
+            foreach (List<CEntity> scene in Pools)
             {
-                foreach (CEntity j in i)
+                foreach (CEntity entity in scene)
                 {
-                    j._DecRef();
+                    entity._DecRef();
                 }
             }
         }
