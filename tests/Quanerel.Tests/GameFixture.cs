@@ -38,7 +38,7 @@ namespace Quanerel.Tests
 
         public GameFixture()
         {
-            Directory.SetCurrentDirectory(Path.Combine(RepoRoot, "002_QuanerelNetConsole", "src"));
+            Directory.SetCurrentDirectory(Path.Combine(RepoRoot, "QuanerelNetConsole", "src"));
             int[] fds = new int[2];
             Assert.Equal(0, pipe(fds));
             dup2(fds[0], 0);

@@ -8,7 +8,7 @@ using Xunit;
 namespace Quanerel.Tests
 {
     /// <summary>
-    /// The program as the README starts it: from 002_QuanerelNetConsole/src, input on standard input.
+    /// The program as the README starts it: from QuanerelNetConsole/src, input on standard input.
     /// </summary>
     public class StartTests
     {
@@ -16,7 +16,7 @@ namespace Quanerel.Tests
         {
             ProcessStartInfo start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "Quanerel_Net_Console.dll"))
             {
-                WorkingDirectory = Path.Combine(GameFixture.RepoRoot, "002_QuanerelNetConsole", "src"),
+                WorkingDirectory = Path.Combine(GameFixture.RepoRoot, "QuanerelNetConsole", "src"),
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,
                 UseShellExecute = false,
