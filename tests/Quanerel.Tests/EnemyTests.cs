@@ -11,7 +11,7 @@ namespace Quanerel.Tests
     public class EnemyTests
     {
         readonly GameFixture game;
-        public EnemyTests(GameFixture fixture) { game = fixture; game.HoldSpawns(); game.ResetPlayers(); }
+        public EnemyTests(GameFixture fixture) { game = fixture; game.ResetPlayers(); }
 
         internal static EnemyCharacter Spawn(GameFixture game, int type, Vector3 at)
         {

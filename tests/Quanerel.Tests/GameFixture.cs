@@ -116,10 +116,11 @@ namespace Quanerel.Tests
         internal PlayerCharacter Player(int i) { return PlayerManager.Singleton.GetCharacter(i); }
 
         /// <summary>
-        /// Both players alive and unhurt at their start places, player 1 on the keyboard.
+        /// No enemies, and both players alive and unhurt at their start places, player 1 on the keyboard.
         /// </summary>
         public void ResetPlayers()
         {
+            HoldSpawns();
             // The positions that the game reads are a step behind the warp.
             for (int i = 0; i < 2; i++) Player(i).Warp(StartPositions[i]);
             Frames(2);
