@@ -137,7 +137,7 @@ namespace Quanerel.Tests
         }
 
         /// <summary>
-        /// Pushes every spawn timer out of reach, and takes away the enemies that are left.
+        /// Pushes every spawn timer out of reach, and takes away the enemies and bullets that are left.
         /// </summary>
         public void HoldSpawns()
         {
@@ -146,6 +146,9 @@ namespace Quanerel.Tests
             for (int i = 0; i < EnemyManager.Singleton.GetNumberOfEnemies(); i++)
                 EnemyManager.Singleton.GetCharacter(i).killMe = true;
             Frames(2);
+            // A bullet still hits on the step it expires, so they are taken back without a step.
+            foreach (Bullet bullet in Bullets()) bullet.Remove();
+            Bullets().Clear();
         }
 
         internal List<Bullet> Bullets() { return Get<List<Bullet>>(Game.projectileManager, "activeBullets"); }
