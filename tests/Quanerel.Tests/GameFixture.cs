@@ -48,7 +48,6 @@ namespace Quanerel.Tests
             Engine.Initialize(1920, 1080, true);
             Game = new Game();
             Game.Init(Engine);
-            HoldSpawns();
         }
 
         static string FindRepoRoot()
@@ -116,7 +115,8 @@ namespace Quanerel.Tests
         internal PlayerCharacter Player(int i) { return PlayerManager.Singleton.GetCharacter(i); }
 
         /// <summary>
-        /// No enemies, and both players alive and unhurt at their start places, player 1 on the keyboard.
+        /// No enemies, and both players alive and unhurt at their start places, player 1 on the
+        /// keyboard.
         /// </summary>
         public void ResetPlayers()
         {
@@ -137,7 +137,8 @@ namespace Quanerel.Tests
         }
 
         /// <summary>
-        /// Pushes every spawn timer out of reach, and takes away the enemies and bullets that are left.
+        /// Pushes every spawn timer out of reach, and takes away the enemies and bullets that are
+        /// left.
         /// </summary>
         public void HoldSpawns()
         {
