@@ -133,6 +133,21 @@ namespace Quanerel.Tests
         }
 
         [Fact]
+        public void TwoShotsThatKillAnEnemyInOneStepCountOneKill()
+        {
+            EnemyCharacter enemy = Spawn(game, 1, game.Player(1).GetPosition() + new Vector3(6, 4, 1));
+            GameFixture.Set(enemy, "health", 35f);
+            int kills = EnemyCharacter.KillCount;
+
+            game.Game.projectileManager.FireProjectile(enemy.GetPosition(), Vector3.Zero, true);
+            game.Game.projectileManager.FireProjectile(enemy.GetPosition(), Vector3.Zero, true);
+            game.Frames(3);
+
+            Assert.Equal(kills + 1, EnemyCharacter.KillCount);
+            Assert.Equal(0, EnemyManager.Singleton.GetNumberOfEnemies());
+        }
+
+        [Fact]
         public void APlayerWalkedOffTheLevelDiesAndComesBackBesideItsTeammate()
         {
             PlayerCharacter player = game.Player(0), teammate = game.Player(1);

@@ -168,8 +168,8 @@ namespace Quanerel_Net_Console
             extraVel = knockback;
             health -= damage;
 
-            // i_onDie runs on every hit while health stays at or below zero, not only the first.
-            if (health <= 0)
+            // i_onDie runs once, on the hit that takes a living character to zero or below.
+            if (health <= 0 && !killMe)
             {
                 killMe = true;
                 i_onDie();
