@@ -18,6 +18,15 @@ public class CParticleCPUComponent : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  internal static HandleRef getCPtrAndDisown(CParticleCPUComponent obj) {
+    HandleRef ptr = new HandleRef(null, IntPtr.Zero);
+    if (obj != null) {
+      ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+    }
+    return ptr;
+  }
+
   ~CParticleCPUComponent() {  Dispose();  }
 
   public virtual void Dispose() {

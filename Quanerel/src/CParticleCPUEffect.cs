@@ -18,6 +18,15 @@ public class CParticleCPUEffect : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  internal static HandleRef getCPtrAndDisown(CParticleCPUEffect obj) {
+    HandleRef ptr = new HandleRef(null, IntPtr.Zero);
+    if (obj != null) {
+      ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+    }
+    return ptr;
+  }
+
   ~CParticleCPUEffect() {  Dispose();  }
 
   public virtual void Dispose() {
@@ -88,8 +97,8 @@ public class CParticleCPUEffect : IDisposable {
   }
 
   public void AddComponent(CParticleCPUComponent ao_component) {
-    // Only the handle is passed. The component wrapper keeps its own ownership flag unchanged.
-    QuanerelNETBridgePINVOKE.CParticleCPUEffect_AddComponent(swigCPtr, CParticleCPUComponent.getCPtr(ao_component));
+    // The effect holds the component from here on, so the wrapper gives up ownership.
+    QuanerelNETBridgePINVOKE.CParticleCPUEffect_AddComponent(swigCPtr, CParticleCPUComponent.getCPtrAndDisown(ao_component));
   }
 
   public bool RemoveComponent(CParticleCPUComponent ao_component) {

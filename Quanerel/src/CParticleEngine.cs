@@ -58,8 +58,9 @@ public class CParticleEngine : IDisposable {
   }
 
   public void AddCPUEffect(CParticleCPUEffect ao_effect) {
-    // A null effect is passed as a zero handle, because getCPtr maps null that way.
-    QuanerelNETBridgePINVOKE.CParticleEngine_AddCPUEffect(swigCPtr, CParticleCPUEffect.getCPtr(ao_effect));
+    // A null effect is passed as a zero handle. The engine holds the effect from here on, so the
+    // wrapper gives up ownership.
+    QuanerelNETBridgePINVOKE.CParticleEngine_AddCPUEffect(swigCPtr, CParticleCPUEffect.getCPtrAndDisown(ao_effect));
   }
 
   public bool RemoveCPUEffect(CParticleCPUEffect ao_effect) {
